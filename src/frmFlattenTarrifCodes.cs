@@ -266,8 +266,8 @@ namespace TELRAREX
                                         HSCode5 = code.Length == 10 ? code.Substring(8, 2) : "00",
                                         Description = desc,
                                         Duty = dividedDuty,
-                                        AddStamp = dividedGct,
-                                        GCT = dividedAddStamp,
+                                        AddStamp = dividedAddStamp,
+                                        GCT = dividedGct,
                                         ENV = dividedEnvt
                                     };
                                     dutyCats.Add(dutyCat);

@@ -59,15 +59,16 @@ namespace TELRAREX
         {
             if (LicenseValid() == false)
             {
-                // Still no valid license after the dialog, so this window closes.
-                Close();
+                // Still no valid license after the dialog, so this window closes. The close is
+                // posted, because a window does not close while a modal dialog is still open.
+                BeginInvoke(new MethodInvoker(Close));
             }
         }
         /// <summary>
         /// Reads MachineGuid from both the 64-bit and 32-bit registry views and upper-cases it. On
         /// any exception it returns whatever Id held at that point.
         /// </summary>
-        private string GetMachineID()
+        internal static string GetMachineID()
         {
             string Id = "";
             try
