@@ -59,9 +59,9 @@ namespace TELRAREX
         {
             if (LicenseValid() == false)
             {
-                // Still no valid license after the dialog, so this window closes. The close is
-                // posted, because a window does not close while a modal dialog is still open.
-                BeginInvoke(new MethodInvoker(Close));
+                // Still no valid license after the dialog, so this window closes. It closes once
+                // it is shown, because the dialog runs inside Load, before the window is ready.
+                Shown += (s, args) => Close();
             }
         }
         /// <summary>
