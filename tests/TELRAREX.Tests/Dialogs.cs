@@ -78,18 +78,5 @@ namespace TELRAREX.Tests
         {
             return (T)form.Controls.Find(name, true).Single();
         }
-
-        /// <summary>
-        /// Processes window messages until the condition holds or five seconds have passed.
-        /// </summary>
-        public static void PumpUntil(Func<bool> condition)
-        {
-            DateTime end = DateTime.Now.AddSeconds(5);
-            while (!condition() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
-        }
     }
 }
