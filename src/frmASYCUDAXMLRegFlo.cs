@@ -145,6 +145,10 @@ namespace TELRAREX
                                             // change them in the grid.
                                             currentPackage.Type_of_container = "40GP";
                                             currentPackage.Empty_Full = "FCL";
+                                            // Every D block enters the list once, in file order,
+                                            // as EDIButton_Click expects when it pairs D rows
+                                            // with list entries.
+                                            plist.Add(currentPackage);
 
                                             break;
                                         // One E row is read per party. Column 1 names the role,
@@ -225,8 +229,8 @@ namespace TELRAREX
                                             // Column 8 is divided by 35.5 and rounded to two
                                             // places. For example, 100 becomes 2.8169, which is
                                             // stored as 2.82, and 71 becomes exactly 2.00. The EDI
-                                            // export multiplies the rounded grid value back by
-                                            // 35.5, so 2.82 is written out as 100.11.
+                                            // export writes column 8 back unchanged unless the
+                                            // grid value was edited.
                                             try { _tempV = (decimal)reader.GetDouble(8) / (decimal)35.5; }
                                             catch { _tempV = decimal.Parse(reader.GetString(8)) / (decimal)35.5; }
                                             currentPackage.VolumeCubicMeter = Math.Round(_tempV, 2);
@@ -273,23 +277,17 @@ namespace TELRAREX
                                             else if (p1_L_1 == "C78X07")
                                             {
                                                 decimal p1_C78X07_8 = 0;
-                                                // Only a text cell is parsed. A numeric, empty or
-                                                // unparsable cell leaves the customs value at 0
-                                                // without stopping the load.
+                                                // A text cell is parsed and a numeric cell read as
+                                                // it is. An empty or unparsable cell leaves the
+                                                // customs value at 0 without stopping the load.
                                                 try { p1_C78X07_8 = decimal.Parse(reader.GetString(8)); }
-                                                catch (Exception ex) { p1_C78X07_8 = 0; }
+                                                catch (Exception ex) { try { p1_C78X07_8 = (decimal)reader.GetDouble(8); } catch { p1_C78X07_8 = 0; } }
                                                 currentPackage.CustomsValue = p1_C78X07_8;
 
                                                 string p1_C78X07_4 = "";
                                                 try { p1_C78X07_4 = reader.GetString(4); }
                                                 catch (Exception ex) { p1_C78X07_4 = reader.GetDouble(4).ToString(); }
                                                 currentPackage.CustomsCurrency = p1_C78X07_4;
-
-                                                // A package enters the list only when its C78X07
-                                                // line is read. A D block with no C78X07 line never
-                                                // shows in the grid. A block with two of them is
-                                                // added twice as the same object.
-                                                plist.Add(currentPackage);
                                             }
 
                                             // This runs for every L row, including rows after the
@@ -652,8 +650,8 @@ namespace TELRAREX
                 AsycudaHelper.Vessel_loading_code = VessleCodeComboBox.SelectedItem.ToString();
                 AsycudaHelper.CourierCode = "";
                 AsycudaHelper.CompanyTRN = Settings.Default.COURIER_TRN;
-                // Sums every row in the list, including rows whose include box is cleared.
-                AsycudaHelper.Selected_Weight = AsycudaHelper.PackageCollection.Sum(p => p.FreightWeight);
+                // Sums only the rows whose include box is ticked.
+                AsycudaHelper.Selected_Weight = AsycudaHelper.PackageCollection.Where(p => p.IncludeRecord).Sum(p => p.FreightWeight);
                 double Shipment_grossmass = AsycudaHelper.Selected_Weight;
                 // The CONVERT_TO_KILO setting decides which weight conversion option AsycudaRegflo
                 // is given.
@@ -896,10 +894,9 @@ namespace TELRAREX
                                                 try { c1 = reader.GetString(0); } catch (Exception ex) { c1 = reader.GetDouble(0).ToString(); }
                                                 if (c1 == "D")
                                                 {
-                                                    // The Nth D row is paired with the Nth list entry.
-                                                    // This holds only while every D block produced
-                                                    // exactly one entry, in file order, and the grid
-                                                    // list has not been reordered or resized.
+                                                    // The Nth D row is paired with the Nth list entry,
+                                                    // since the load adds one entry per D block in file
+                                                    // order.
                                                     packageIndex++;
                                                     var singlePackage = dataSourceList[packageIndex];
                                                     // The house number and CTN reference come from the
@@ -1026,10 +1023,12 @@ namespace TELRAREX
                                                     c7 = "\"" + singlePackage.FreightWeight.ToString() + "\"";
                                                     try { c8 = reader.GetString(7); } catch (Exception ex) { c8 = reader.GetDouble(7).ToString(); }
                                                     c8 = "\"" + c8 + "\"";
-                                                    // The rounded cubic-meter value times 35.5, rounded
-                                                    // to two places. For example, 2.82 is written as
-                                                    // 100.11.
-                                                    c9 = "\"" + (Math.Round(((decimal)singlePackage.VolumeCubicMeter * (decimal)35.5), 2)).ToString() + "\"";
+                                                    // A volume left as loaded keeps the file's value. An
+                                                    // edited one is the cubic-meter value times 35.5,
+                                                    // rounded to two places, so 2.50 is written as 88.75.
+                                                    decimal _tempV = 0;
+                                                    try { _tempV = (decimal)reader.GetDouble(8); } catch { _tempV = decimal.Parse(reader.GetString(8)); }
+                                                    c9 = "\"" + (Math.Round(_tempV / (decimal)35.5, 2) == singlePackage.VolumeCubicMeter ? _tempV : Math.Round(((decimal)singlePackage.VolumeCubicMeter * (decimal)35.5), 2)).ToString() + "\"";
                                                     try { c10 = reader.GetString(9); } catch (Exception ex) { c10 = reader.GetDouble(9).ToString(); }
                                                     c10 = "\"" + c10 + "\"";
                                                     c11 = "\"" + singlePackage.Description + "\"";

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
+using OfficeOpenXml;
 using TELRAREX.Properties;
 using Xunit;
 
@@ -108,9 +109,39 @@ namespace TELRAREX.Tests
             Assert.Equal("E,\"CONSIGNEE\",\"e2\",\"Edited Consignee\",\"Kingston\",5,\"e6\"", string.Join(",", lines[13].Split(',').Take(7)));
             Assert.Equal("E,\"CONSIGNEE\",\"e2\",\"Consignee H1\"", string.Join(",", lines[5].Split(',').Take(4)));
             string[] cargo = lines[17].Split(',');
-            Assert.Equal(new[] { "F", "\"BX\"", "\"3\"", "\"7.25\"", "\"100.11\"", "\"Books H2\"", "\"Marks H2\"" },
+            Assert.Equal(new[] { "F", "\"BX\"", "\"3\"", "\"7.25\"", "\"100\"", "\"Books H2\"", "\"Marks H2\"" },
                 new[] { cargo[0], cargo[3], cargo[5], cargo[6], cargo[8], cargo[10], cargo[21] });
             Assert.Equal("L,\"TFR\",\"l2\",\"l3\",\"25.5\",\"USD\",\"P\",\"P\",\"l8\"", lines[18]);
+        }
+
+        [Fact]
+        public void EveryDBlockIsListedOnceSoEdiEditsReachTheirOwnHouse()
+        {
+            string folder = TestFiles.NewFolder();
+            string excel = Manifest(folder, 12.5, "H1", "H2", "H3");
+            using (ExcelPackage package = new ExcelPackage(new FileInfo(excel)))
+            {
+                // H1's customs value is stored as a number, and H2 has no C78X07 line.
+                package.Workbook.Worksheets["Sheet1"].Cells["I12"].Value = 120.5;
+                package.Workbook.Worksheets["Sheet1"].DeleteRow(20);
+                package.Save();
+            }
+            string output = Path.Combine(folder, "out.edi");
+            using (frmASYCUDAXMLRegFlo form = OpenLoaded(excel, out _))
+            {
+                DataGridView grid = Dialogs.Find<DataGridView>(form, "MainDataGridView");
+                List<PackageDTO> packages = (List<PackageDTO>)grid.DataSource;
+                Assert.Equal(new[] { "H1", "H2", "H3" }, packages.Select(p => p.AirWayBill));
+                Assert.Equal(120.5m, packages[0].CustomsValue);
+                grid.Rows[2].Cells["Consignee"].Value = "Edited Consignee";
+                Dialogs saving = Dialogs.Answer(output, () => Dialogs.Find<Button>(form, "EDIButton").PerformClick());
+                Assert.Empty(saving.Messages);
+            }
+
+            string[] lines = File.ReadAllLines(output);
+            Assert.Equal(new[] { "D,\"H1\"", "D,\"H2\"", "D,\"H3\"" }, lines.Where(l => l.StartsWith("D,")).Select(l => string.Join(",", l.Split(',').Take(2))));
+            Assert.StartsWith("D,\"H3\"", lines[19]);
+            Assert.StartsWith("E,\"CONSIGNEE\",\"e2\",\"Edited Consignee\"", lines[20]);
         }
 
         [Fact]
