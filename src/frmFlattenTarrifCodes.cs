@@ -292,9 +292,8 @@ namespace TELRAREX
             List<DutyCat> finalDutyCats = new List<DutyCat>();
             // Each lookup below matches a row with the same leading pairs and "00" in every later
             // pair. For 0101211010 that is first category 0101211000, subheading 0101210000,
-            // heading 0101000000 and chapter 0100000000. A row can match itself. SingleOrDefault
-            // throws if two rows match, such as a duplicated code, and this method does not catch
-            // it.
+            // heading 0101000000 and chapter 0100000000. A row can match itself. Where two rows
+            // match, such as a duplicated code, the first one's description is taken.
             foreach (DutyCat item in dutyCats)
             {
                 // Only rows with a parsed duty, including 0, are kept. Rows left at -1 still act
@@ -308,26 +307,26 @@ namespace TELRAREX
                         item.CategoryName = item.Description;
                     }
                     //Find First Category
-                    DutyCat FirstCategory = dutyCats.SingleOrDefault(d => d.HSCode1 == item.HSCode1 && d.HSCode2 == item.HSCode2 && d.HSCode3 == item.HSCode3 && d.HSCode4 == item.HSCode4 && d.HSCode5 == "00");
+                    DutyCat FirstCategory = dutyCats.FirstOrDefault(d => d.HSCode1 == item.HSCode1 && d.HSCode2 == item.HSCode2 && d.HSCode3 == item.HSCode3 && d.HSCode4 == item.HSCode4 && d.HSCode5 == "00");
                     if (FirstCategory != null)
                     {
                         item.FirstCategoryName = FirstCategory.Description;
                     }
 
                     //Find Sub Heading
-                    DutyCat subHeading = dutyCats.SingleOrDefault(d => d.HSCode1 == item.HSCode1 && d.HSCode2 == item.HSCode2 && d.HSCode3 == item.HSCode3 && d.HSCode4 == "00" && d.HSCode5 == "00");
+                    DutyCat subHeading = dutyCats.FirstOrDefault(d => d.HSCode1 == item.HSCode1 && d.HSCode2 == item.HSCode2 && d.HSCode3 == item.HSCode3 && d.HSCode4 == "00" && d.HSCode5 == "00");
                     if (subHeading != null)
                     {
                         item.SubHeadingName = subHeading.Description;
                     }
                     //Find Heading
-                    DutyCat heading = dutyCats.SingleOrDefault(d => d.HSCode1 == item.HSCode1 && d.HSCode2 == item.HSCode2 && d.HSCode3 == "00" && d.HSCode4 == "00" && d.HSCode5 == "00");
+                    DutyCat heading = dutyCats.FirstOrDefault(d => d.HSCode1 == item.HSCode1 && d.HSCode2 == item.HSCode2 && d.HSCode3 == "00" && d.HSCode4 == "00" && d.HSCode5 == "00");
                     if (heading != null)
                     {
                         item.HeadingName = heading.Description;
                     }
                     //Find Chapter
-                    DutyCat chapter = dutyCats.SingleOrDefault(d => d.HSCode1 == item.HSCode1 && d.HSCode2 == "00" && d.HSCode3 == "00" && d.HSCode4 == "00" && d.HSCode5 == "00");
+                    DutyCat chapter = dutyCats.FirstOrDefault(d => d.HSCode1 == item.HSCode1 && d.HSCode2 == "00" && d.HSCode3 == "00" && d.HSCode4 == "00" && d.HSCode5 == "00");
                     if (chapter != null)
                     {
                         item.ChapterName = chapter.Description;

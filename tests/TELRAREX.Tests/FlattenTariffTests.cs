@@ -17,6 +17,8 @@ namespace TELRAREX.Tests
                 new object[] { "Code", "Description", "Duty", "GCT", "ASD", null, null, null, null, null, "ENVL" },
                 new object[] { "0100000000", "Live animals", null, null, null },
                 new object[] { "0101000000", "Horses", null, null, null },
+                // A repeated parent code: the first row's name is the one taken.
+                new object[] { "0101000000", "Horses again", null, null, null },
                 new object[] { 101210000.0, "Pure-bred", null, null, null },
                 new object[] { "0101211000", "Breeding stock", null, null, null },
                 new object[] { "0101211010", "Stallions", 20.0, 16.5, 5.0, null, null, null, null, null, 0.5 },
