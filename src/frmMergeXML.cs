@@ -108,6 +108,12 @@ namespace TELRAREX
 		            i++;
 	            }
             }
+            else
+            {
+                // Without the first file there is no master to merge into, so nothing is saved.
+                MessageBox.Show("The 1st ASYCUDA/PCS XML File was not found!\n\nSelect it and try again.");
+                return;
+            }
 	        SaveFileDialog saveFileDialog = new SaveFileDialog();
 	        saveFileDialog.Filter = "XML Files|*.xml";
 	        saveFileDialog.FilterIndex = 2;

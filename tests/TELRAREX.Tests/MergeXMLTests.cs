@@ -46,5 +46,24 @@ namespace TELRAREX.Tests
             Assert.Equal(new[] { "1", "2", "3", "4", "5" }, segments.Cast<XmlNode>().Select(n => n.SelectSingleNode("Bol_id/Line_number").InnerText));
             Assert.Equal("MAWB-1", result.SelectSingleNode("/Awbolds/Master_bol/Reference_number").InnerText);
         }
+
+        [Fact]
+        public void WithoutTheFirstFileNothingIsSaved()
+        {
+            string folder = TestFiles.NewFolder();
+            string second = Path.Combine(folder, "second.xml");
+            File.WriteAllText(second, Manifest("MAWB-2", "H3"));
+            string merged = Path.Combine(folder, "merged.xml");
+
+            using (frmMergeXML form = new frmMergeXML())
+            {
+                form.Show();
+                Dialogs.Find<TextBox>(form, "XML2").Text = second;
+                Dialogs dialogs = Dialogs.Answer(merged, () => Dialogs.Find<Button>(form, "MergeXMLButton").PerformClick());
+                Assert.StartsWith("The 1st ASYCUDA/PCS XML File was not found!", Assert.Single(dialogs.Messages));
+                Assert.Empty(dialogs.SuggestedNames);
+            }
+            Assert.False(File.Exists(merged));
+        }
     }
 }
