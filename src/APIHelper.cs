@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 using System.Net.Http;
 using System.Text;
 using System.Windows.Forms;

@@ -220,7 +220,7 @@ namespace TELRAREX
             if (Settings.Default.CONVERT_TO_KILO)
             {
                 AsycudaHelper.ConversionOption = WeightConversionOption.ConvertToKilo;
-                Shipment_grossmass = Shipment_grossmass / (double)2.20462;
+                Shipment_grossmass = Shipment_grossmass / 2.20462;
             }
             else
             {

@@ -658,7 +658,7 @@ namespace TELRAREX
                 if (Settings.Default.CONVERT_TO_KILO)
                 {
                     AsycudaHelper.ConversionOption = WeightConversionOption.ConvertToKilo;
-                    Shipment_grossmass = Shipment_grossmass / (double)2.20462;
+                    Shipment_grossmass = Shipment_grossmass / 2.20462;
                 }
                 else
                 {
@@ -1028,7 +1028,7 @@ namespace TELRAREX
                                                     // rounded to two places, so 2.50 is written as 88.75.
                                                     decimal _tempV = 0;
                                                     try { _tempV = (decimal)reader.GetDouble(8); } catch { _tempV = decimal.Parse(reader.GetString(8)); }
-                                                    c9 = "\"" + (Math.Round(_tempV / (decimal)35.5, 2) == singlePackage.VolumeCubicMeter ? _tempV : Math.Round(((decimal)singlePackage.VolumeCubicMeter * (decimal)35.5), 2)).ToString() + "\"";
+                                                    c9 = "\"" + (Math.Round(_tempV / (decimal)35.5, 2) == singlePackage.VolumeCubicMeter ? _tempV : Math.Round(singlePackage.VolumeCubicMeter * (decimal)35.5, 2)).ToString() + "\"";
                                                     try { c10 = reader.GetString(9); } catch (Exception ex) { c10 = reader.GetDouble(9).ToString(); }
                                                     c10 = "\"" + c10 + "\"";
                                                     c11 = "\"" + singlePackage.Description + "\"";

@@ -218,7 +218,7 @@ namespace TELRAREX
                                     // GetString throws when the cell is not text, so the value is
                                     // read as a double and formatted instead. An empty cell gives
                                     // null, which the next line turns into "".
-                                    try { code = reader.GetString(0); } catch (Exception ex) { code = Convert.ToDouble(reader.GetDouble(0)).ToString(); }
+                                    try { code = reader.GetString(0); } catch (Exception ex) { code = reader.GetDouble(0).ToString(); }
                                     code = code is null ? "" : code;
                                     // A code read from a numeric cell loses its leading zero, so a
                                     // 9-digit code gets it back: 101210000 becomes "0101210000".
@@ -226,20 +226,20 @@ namespace TELRAREX
                                     // all five pairs below.
                                     code = code.Length == 10 ? code : "0" + code;
 
-                                    try { desc = reader.GetString(1); } catch (Exception ex) { desc = Convert.ToDouble(reader.GetDouble(1)).ToString(); };
-                                    try { duty = reader.GetString(2); } catch (Exception ex) { duty = Convert.ToDouble(reader.GetDouble(2)).ToString(); };
+                                    try { desc = reader.GetString(1); } catch (Exception ex) { desc = reader.GetDouble(1).ToString(); }
+                                    try { duty = reader.GetString(2); } catch (Exception ex) { duty = reader.GetDouble(2).ToString(); }
                                     // An empty or unparsable rate stays at -1. A duty of -1 later
                                     // drops the row, while the other rates are written as 0.
                                     if (!decimal.TryParse(duty, out dividedDuty))
                                     {
                                         dividedDuty = -1;
                                     }
-                                    try { gct = reader.GetString(3); } catch (Exception ex) { gct = Convert.ToDouble(reader.GetDouble(3)).ToString(); };
+                                    try { gct = reader.GetString(3); } catch (Exception ex) { gct = reader.GetDouble(3).ToString(); }
                                     if (!decimal.TryParse(gct, out dividedGct))
                                     {
                                         dividedGct = -1;
                                     }
-                                    try { addStamp = reader.GetString(4); } catch (Exception ex) { addStamp = Convert.ToDouble(reader.GetDouble(4)).ToString(); };
+                                    try { addStamp = reader.GetString(4); } catch (Exception ex) { addStamp = reader.GetDouble(4).ToString(); }
                                     if (!decimal.TryParse(addStamp, out dividedAddStamp))
                                     {
                                         dividedAddStamp = -1;
@@ -247,7 +247,7 @@ namespace TELRAREX
 
                                     // The environmental rate comes from the eleventh column (index
                                     // 10). The sixth to tenth columns are not read.
-                                    try { envt = reader.GetString(10); } catch (Exception ex) { envt = Convert.ToDouble(reader.GetDouble(10)).ToString(); };
+                                    try { envt = reader.GetString(10); } catch (Exception ex) { envt = reader.GetDouble(10).ToString(); }
                                     if (!decimal.TryParse(envt, out dividedEnvt))
                                     {
                                         dividedEnvt = -1;
