@@ -18,7 +18,7 @@ namespace TELRAREX
             this.ExcelDocumentButton = new System.Windows.Forms.Button();
             this.ExcelDocumentTextBox = new System.Windows.Forms.TextBox();
             this.openExcelFileDialog = new System.Windows.Forms.OpenFileDialog();
-            this.ManifestButton = new System.Windows.Forms.Button();
+            this.GenerateExcelButton = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // ExcelDocumentButton
@@ -45,22 +45,22 @@ namespace TELRAREX
             this.openExcelFileDialog.SupportMultiDottedExtensions = true;
             this.openExcelFileDialog.FileOk += new System.ComponentModel.CancelEventHandler(this.openExcelFileDialog_FileOk);
             // 
-            // ManifestButton
+            // GenerateExcelButton
             // 
-            this.ManifestButton.Location = new System.Drawing.Point(83, 51);
-            this.ManifestButton.Name = "ManifestButton";
-            this.ManifestButton.Size = new System.Drawing.Size(154, 23);
-            this.ManifestButton.TabIndex = 15;
-            this.ManifestButton.Text = "Generate Excel";
-            this.ManifestButton.UseVisualStyleBackColor = true;
-            this.ManifestButton.Click += new System.EventHandler(this.ManifestButton_Click);
+            this.GenerateExcelButton.Location = new System.Drawing.Point(83, 51);
+            this.GenerateExcelButton.Name = "GenerateExcelButton";
+            this.GenerateExcelButton.Size = new System.Drawing.Size(154, 23);
+            this.GenerateExcelButton.TabIndex = 15;
+            this.GenerateExcelButton.Text = "Generate Excel";
+            this.GenerateExcelButton.UseVisualStyleBackColor = true;
+            this.GenerateExcelButton.Click += new System.EventHandler(this.GenerateExcelButton_Click);
             // 
             // frmFlattenTarrifCodes
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(255, 450);
-            this.Controls.Add(this.ManifestButton);
+            this.Controls.Add(this.GenerateExcelButton);
             this.Controls.Add(this.ExcelDocumentButton);
             this.Controls.Add(this.ExcelDocumentTextBox);
             this.Name = "frmFlattenTarrifCodes";
@@ -72,6 +72,6 @@ namespace TELRAREX
         private System.Windows.Forms.Button ExcelDocumentButton;
         private System.Windows.Forms.TextBox ExcelDocumentTextBox;
         private System.Windows.Forms.OpenFileDialog openExcelFileDialog;
-        private System.Windows.Forms.Button ManifestButton;
+        private System.Windows.Forms.Button GenerateExcelButton;
     }
 }

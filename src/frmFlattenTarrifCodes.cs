@@ -33,7 +33,7 @@ namespace TELRAREX
         /// <summary>
         /// Builds the flattened HSCodes sheet from the rated rows and offers to save it.
         /// </summary>
-        private void ManifestButton_Click(object sender, EventArgs e)
+        private void GenerateExcelButton_Click(object sender, EventArgs e)
         {
             List<DutyCat> dutyCats = GetDutyCatCollection();
             // Null means reading failed and a message has already been shown.
@@ -210,10 +210,10 @@ namespace TELRAREX
                                     string gct = "";
                                     string addStamp = "";
                                     string envt = "";
-                                    decimal dividedDuty = -1;
-                                    decimal dividedGct = -1;
-                                    decimal dividedAddStamp = -1;
-                                    decimal dividedEnvt = -1;
+                                    decimal parsedDuty = -1;
+                                    decimal parsedGct = -1;
+                                    decimal parsedAddStamp = -1;
+                                    decimal parsedEnvt = -1;
 
                                     // GetString throws when the cell is not text, so the value is
                                     // read as a double and formatted instead. An empty cell gives
@@ -230,27 +230,27 @@ namespace TELRAREX
                                     try { duty = reader.GetString(2); } catch (Exception ex) { duty = reader.GetDouble(2).ToString(); }
                                     // An empty or unparsable rate stays at -1. A duty of -1 later
                                     // drops the row, while the other rates are written as 0.
-                                    if (!decimal.TryParse(duty, out dividedDuty))
+                                    if (!decimal.TryParse(duty, out parsedDuty))
                                     {
-                                        dividedDuty = -1;
+                                        parsedDuty = -1;
                                     }
                                     try { gct = reader.GetString(3); } catch (Exception ex) { gct = reader.GetDouble(3).ToString(); }
-                                    if (!decimal.TryParse(gct, out dividedGct))
+                                    if (!decimal.TryParse(gct, out parsedGct))
                                     {
-                                        dividedGct = -1;
+                                        parsedGct = -1;
                                     }
                                     try { addStamp = reader.GetString(4); } catch (Exception ex) { addStamp = reader.GetDouble(4).ToString(); }
-                                    if (!decimal.TryParse(addStamp, out dividedAddStamp))
+                                    if (!decimal.TryParse(addStamp, out parsedAddStamp))
                                     {
-                                        dividedAddStamp = -1;
+                                        parsedAddStamp = -1;
                                     }
 
                                     // The environmental rate comes from the eleventh column (index
                                     // 10). The sixth to tenth columns are not read.
                                     try { envt = reader.GetString(10); } catch (Exception ex) { envt = reader.GetDouble(10).ToString(); }
-                                    if (!decimal.TryParse(envt, out dividedEnvt))
+                                    if (!decimal.TryParse(envt, out parsedEnvt))
                                     {
-                                        dividedEnvt = -1;
+                                        parsedEnvt = -1;
                                     }
 
                                     // The 10-digit code splits into five two-digit pairs:
@@ -265,10 +265,10 @@ namespace TELRAREX
                                         HSCode4 = code.Length == 10 ? code.Substring(6, 2) : "00",
                                         HSCode5 = code.Length == 10 ? code.Substring(8, 2) : "00",
                                         Description = desc,
-                                        Duty = dividedDuty,
-                                        AddStamp = dividedAddStamp,
-                                        GCT = dividedGct,
-                                        ENV = dividedEnvt
+                                        Duty = parsedDuty,
+                                        AddStamp = parsedAddStamp,
+                                        GCT = parsedGct,
+                                        ENV = parsedEnvt
                                     };
                                     dutyCats.Add(dutyCat);
                                 }

@@ -30,7 +30,7 @@ namespace TELRAREX.Tests
             {
                 form.Show();
                 Dialogs.Find<TextBox>(form, "ExcelDocumentTextBox").Text = workbook;
-                Dialogs dialogs = Dialogs.Answer(output, () => Dialogs.Find<Button>(form, "ManifestButton").PerformClick());
+                Dialogs dialogs = Dialogs.Answer(output, () => Dialogs.Find<Button>(form, "GenerateExcelButton").PerformClick());
                 Assert.Equal(new[] { "FlattenedDutyCat.xlsx" }, dialogs.SuggestedNames);
             }
 
@@ -70,7 +70,7 @@ namespace TELRAREX.Tests
             {
                 form.Show();
                 Dialogs.Find<TextBox>(form, "ExcelDocumentTextBox").Text = notAWorkbook;
-                Dialogs dialogs = Dialogs.Answer(Path.Combine(folder, "flat.xlsx"), () => Dialogs.Find<Button>(form, "ManifestButton").PerformClick());
+                Dialogs dialogs = Dialogs.Answer(Path.Combine(folder, "flat.xlsx"), () => Dialogs.Find<Button>(form, "GenerateExcelButton").PerformClick());
                 Assert.StartsWith("Error Occured with excel file!", Assert.Single(dialogs.Messages));
                 Assert.Empty(dialogs.SuggestedNames);
             }
