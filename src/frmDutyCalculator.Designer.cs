@@ -13,7 +13,7 @@ namespace TELRAREX {
             this.WeightTextBox = new System.Windows.Forms.NumericUpDown();
             this.USPricePaidTextBox = new System.Windows.Forms.NumericUpDown();
             this.WeightLabel = new System.Windows.Forms.Label();
-            this.PerKiloRateLabel = new System.Windows.Forms.Label();
+            this.USPricePaidLabel = new System.Windows.Forms.Label();
             this.ExchangeRateTextBox = new System.Windows.Forms.NumericUpDown();
             this.label1 = new System.Windows.Forms.Label();
             this.DutyLabel = new System.Windows.Forms.Label();
@@ -94,14 +94,14 @@ namespace TELRAREX {
             this.WeightLabel.TabIndex = 40;
             this.WeightLabel.Text = "Weight";
             // 
-            // PerKiloRateLabel
+            // USPricePaidLabel
             // 
-            this.PerKiloRateLabel.AutoSize = true;
-            this.PerKiloRateLabel.Location = new System.Drawing.Point(13, 24);
-            this.PerKiloRateLabel.Name = "PerKiloRateLabel";
-            this.PerKiloRateLabel.Size = new System.Drawing.Size(79, 13);
-            this.PerKiloRateLabel.TabIndex = 39;
-            this.PerKiloRateLabel.Text = "US$ Price Paid";
+            this.USPricePaidLabel.AutoSize = true;
+            this.USPricePaidLabel.Location = new System.Drawing.Point(13, 24);
+            this.USPricePaidLabel.Name = "USPricePaidLabel";
+            this.USPricePaidLabel.Size = new System.Drawing.Size(79, 13);
+            this.USPricePaidLabel.TabIndex = 39;
+            this.USPricePaidLabel.Text = "US$ Price Paid";
             // 
             // ExchangeRateTextBox
             // 
@@ -459,7 +459,7 @@ namespace TELRAREX {
             this.Controls.Add(this.WeightTextBox);
             this.Controls.Add(this.USPricePaidTextBox);
             this.Controls.Add(this.WeightLabel);
-            this.Controls.Add(this.PerKiloRateLabel);
+            this.Controls.Add(this.USPricePaidLabel);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Name = "frmDutyCalculator";
             this.Text = "Duty Calculator";
@@ -488,7 +488,7 @@ namespace TELRAREX {
         private System.Windows.Forms.NumericUpDown WeightTextBox;
         private System.Windows.Forms.NumericUpDown USPricePaidTextBox;
         private System.Windows.Forms.Label WeightLabel;
-        private System.Windows.Forms.Label PerKiloRateLabel;
+        private System.Windows.Forms.Label USPricePaidLabel;
         private System.Windows.Forms.NumericUpDown ExchangeRateTextBox;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label DutyLabel;

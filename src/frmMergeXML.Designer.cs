@@ -17,7 +17,7 @@ namespace TELRAREX
         {
             this.XMLButton1 = new System.Windows.Forms.Button();
             this.XML1 = new System.Windows.Forms.TextBox();
-            this.ExcelDocumentLabel = new System.Windows.Forms.Label();
+            this.XML1Label = new System.Windows.Forms.Label();
             this.XMLButton2 = new System.Windows.Forms.Button();
             this.XML2 = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
@@ -65,14 +65,14 @@ namespace TELRAREX
             this.XML1.Size = new System.Drawing.Size(210, 20);
             this.XML1.TabIndex = 25;
             // 
-            // ExcelDocumentLabel
+            // XML1Label
             // 
-            this.ExcelDocumentLabel.AutoSize = true;
-            this.ExcelDocumentLabel.Location = new System.Drawing.Point(12, 15);
-            this.ExcelDocumentLabel.Name = "ExcelDocumentLabel";
-            this.ExcelDocumentLabel.Size = new System.Drawing.Size(145, 13);
-            this.ExcelDocumentLabel.TabIndex = 27;
-            this.ExcelDocumentLabel.Text = "1st ASYCUDA/PCS XML File";
+            this.XML1Label.AutoSize = true;
+            this.XML1Label.Location = new System.Drawing.Point(12, 15);
+            this.XML1Label.Name = "XML1Label";
+            this.XML1Label.Size = new System.Drawing.Size(145, 13);
+            this.XML1Label.TabIndex = 27;
+            this.XML1Label.Text = "1st ASYCUDA/PCS XML File";
             // 
             // XMLButton2
             // 
@@ -350,7 +350,7 @@ namespace TELRAREX
             this.Controls.Add(this.label1);
             this.Controls.Add(this.XMLButton1);
             this.Controls.Add(this.XML1);
-            this.Controls.Add(this.ExcelDocumentLabel);
+            this.Controls.Add(this.XML1Label);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Name = "frmMergeXML";
             this.Text = "Merge ASYCUDA/PCS XML Files";
@@ -360,7 +360,7 @@ namespace TELRAREX
 
         private System.Windows.Forms.Button XMLButton1;
         private System.Windows.Forms.TextBox XML1;
-        private System.Windows.Forms.Label ExcelDocumentLabel;
+        private System.Windows.Forms.Label XML1Label;
         private System.Windows.Forms.Button XMLButton2;
         private System.Windows.Forms.TextBox XML2;
         private System.Windows.Forms.Label label1;
