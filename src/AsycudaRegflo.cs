@@ -290,25 +290,25 @@ namespace TELRAREX
             //Get Value_segment node
             XmlNode Value_segmentNode = TargetXML.CreateElement("Value_segment");
             //Get Freight_segment Node
-            XmlNode Freight_segmentNode1 = TargetXML.CreateElement("Freight_segment");
+            XmlNode Freight_segmentNode = TargetXML.CreateElement("Freight_segment");
             // Each of the four value groups pairs an amount with its own currency code. The
             // amounts are formatted with the current culture.
             XmlNode PC_indicatorNode = TargetXML.CreateElement("PC_indicator");
             PC_indicatorNode.InnerText = TargetPackage.PCIndicator;
-            Freight_segmentNode1.AppendChild(PC_indicatorNode);
+            Freight_segmentNode.AppendChild(PC_indicatorNode);
             XmlNode Freight_valueNode = TargetXML.CreateElement("Freight_value");
             Freight_valueNode.InnerText = TargetPackage.Value.ToString();
-            Freight_segmentNode1.AppendChild(Freight_valueNode);
+            Freight_segmentNode.AppendChild(Freight_valueNode);
             XmlNode Freight_currencyNode = TargetXML.CreateElement("Freight_currency");
             Freight_currencyNode.InnerText = TargetPackage.FreightCurrency;
-            Freight_segmentNode1.AppendChild(Freight_currencyNode);
+            Freight_segmentNode.AppendChild(Freight_currencyNode);
             //Append Freight_segment node to Value_segment node
-            Value_segmentNode.AppendChild(Freight_segmentNode1);
+            Value_segmentNode.AppendChild(Freight_segmentNode);
             //Get Customs_segment node
             XmlNode Customs_segmentNode = TargetXML.CreateElement("Customs_segment");
-            XmlNode Customs_valueNode1 = TargetXML.CreateElement("Customs_value");
-            Customs_valueNode1.InnerText = TargetPackage.CustomsValue.ToString();
-            Customs_segmentNode.AppendChild(Customs_valueNode1);
+            XmlNode Customs_valueNode = TargetXML.CreateElement("Customs_value");
+            Customs_valueNode.InnerText = TargetPackage.CustomsValue.ToString();
+            Customs_segmentNode.AppendChild(Customs_valueNode);
             XmlNode Customs_currencyNode = TargetXML.CreateElement("Customs_currency");
             Customs_currencyNode.InnerText = TargetPackage.CustomsCurrency;
             Customs_segmentNode.AppendChild(Customs_currencyNode);
